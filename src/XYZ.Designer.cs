@@ -1,0 +1,84 @@
+namespace WindowsFormsApplication1
+{
+    partial class XYZ
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XYZ));
+            this.lstunalf = new System.Windows.Forms.ListBox();
+            this.txtadd = new System.Windows.Forms.TextBox();
+            this.buttonremove = new System.Windows.Forms.Button();
+            this.buttonunadd = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // lstunalf
+            // 
+            this.lstunalf.FormattingEnabled = true;
+            this.lstunalf.Location = new System.Drawing.Point(210, 27);
+            this.lstunalf.Name = "lstunalf";
+            this.lstunalf.Size = new System.Drawing.Size(160, 355);
+            this.lstunalf.Sorted = true;
+            this.lstunalf.TabIndex = 0;
+            // 
+            // txtadd
+            // 
+            this.txtadd.Location = new System.Drawing.Point(23, 137);
+            this.txtadd.Name = "txtadd";
+            this.txtadd.Size = new System.Drawing.Size(100, 20);
+            this.txtadd.TabIndex = 2;
+            this.txtadd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtadd_KeyPress);
+            // 
+            // buttonremove
+            // 
+            this.buttonremove.Location = new System.Drawing.Point(129, 93);
+            this.buttonremove.Name = "buttonremove";
+            this.buttonremove.Size = new System.Drawing.Size(75, 23);
+            this.buttonremove.TabIndex = 4;
+            this.buttonremove.Text = "Remove";
+            this.buttonremove.UseVisualStyleBackColor = true;
+            this.buttonremove.Click += new System.EventHandler(this.buttonremove_Click);
+            // 
+            // buttonunadd
+            // 
+            this.buttonunadd.Location = new System.Drawing.Point(129, 181);
+            this.buttonunadd.Name = "buttonunadd";
+            this.buttonunadd.Size = new System.Drawing.Size(75, 23);
+            this.buttonunadd.TabIndex = 5;
+            this.buttonunadd.Text = "Add";
+            this.buttonunadd.UseVisualStyleBackColor = true;
+            this.buttonunadd.Click += new System.EventHandler(this.buttonunadd_Click);
+            // 
+            // XYZ
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(398, 401);
+            this.Controls.Add(this.buttonunadd);
+            this.Controls.Add(this.buttonremove);
+            this.Controls.Add(this.txtadd);
+            this.Controls.Add(this.lstunalf);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "XYZ";
+            this.Text = "XYZ";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.ListBox lstunalf;
+        private System.Windows.Forms.TextBox txtadd;
+        private System.Windows.Forms.Button buttonremove;
+        private System.Windows.Forms.Button buttonunadd;
+    }
+}
