@@ -19,7 +19,7 @@ namespace WindowsFormsApplication1
             this.lstunalf = new System.Windows.Forms.ListBox();
             this.txtadd = new System.Windows.Forms.TextBox();
             this.buttonremove = new System.Windows.Forms.Button();
-            this.buttonunadd = new System.Windows.Forms.Button();
+            this.buttonadd = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstunalf
@@ -49,22 +49,22 @@ namespace WindowsFormsApplication1
             this.buttonremove.UseVisualStyleBackColor = true;
             this.buttonremove.Click += new System.EventHandler(this.buttonremove_Click);
             // 
-            // buttonunadd
+            // buttonadd
             // 
-            this.buttonunadd.Location = new System.Drawing.Point(129, 181);
-            this.buttonunadd.Name = "buttonunadd";
-            this.buttonunadd.Size = new System.Drawing.Size(75, 23);
-            this.buttonunadd.TabIndex = 5;
-            this.buttonunadd.Text = "Add";
-            this.buttonunadd.UseVisualStyleBackColor = true;
-            this.buttonunadd.Click += new System.EventHandler(this.buttonunadd_Click);
+            this.buttonadd.Location = new System.Drawing.Point(129, 181);
+            this.buttonadd.Name = "buttonadd";
+            this.buttonadd.Size = new System.Drawing.Size(75, 23);
+            this.buttonadd.TabIndex = 5;
+            this.buttonadd.Text = "Add";
+            this.buttonadd.UseVisualStyleBackColor = true;
+            this.buttonadd.Click += new System.EventHandler(this.buttonadd_Click);
             // 
             // XYZ
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(398, 401);
-            this.Controls.Add(this.buttonunadd);
+            this.Controls.Add(this.buttonadd);
             this.Controls.Add(this.buttonremove);
             this.Controls.Add(this.txtadd);
             this.Controls.Add(this.lstunalf);
@@ -79,6 +79,6 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ListBox lstunalf;
         private System.Windows.Forms.TextBox txtadd;
         private System.Windows.Forms.Button buttonremove;
-        private System.Windows.Forms.Button buttonunadd;
+        private System.Windows.Forms.Button buttonadd;
     }
 }

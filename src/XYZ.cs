@@ -8,7 +8,7 @@ namespace WindowsFormsApplication1
         {
             InitializeComponent();
         }
-        private void buttonunadd_Click(object sender, EventArgs e)
+        private void buttonadd_Click(object sender, EventArgs e)
         {
             this.lstunalf.Items.Add(this.txtadd.Text);
             this.txtadd.Text=string.Empty;
@@ -26,7 +26,7 @@ namespace WindowsFormsApplication1
         {
             // Enter arrives as '\r', so it runs the same path as Add.
             if(e.KeyChar=='\r')
-                buttonunadd_Click(this.txtadd,e);
+                buttonadd_Click(this.txtadd,e);
         }
 
     }

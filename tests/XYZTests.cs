@@ -50,7 +50,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.NotSame(box, form.ActiveControl);
 
                 box.Text = "pear";
-                ((Button)form.Controls["buttonunadd"]).PerformClick();
+                ((Button)form.Controls["buttonadd"]).PerformClick();
                 Assert.Equal(string.Empty, box.Text);
                 Assert.Same(box, form.ActiveControl);
 
