@@ -16,20 +16,20 @@ namespace WindowsFormsApplication1
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XYZ));
-            this.lstunalf = new System.Windows.Forms.ListBox();
+            this.lstitems = new System.Windows.Forms.ListBox();
             this.txtadd = new System.Windows.Forms.TextBox();
             this.buttonremove = new System.Windows.Forms.Button();
             this.buttonadd = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // lstunalf
+            // lstitems
             // 
-            this.lstunalf.FormattingEnabled = true;
-            this.lstunalf.Location = new System.Drawing.Point(210, 27);
-            this.lstunalf.Name = "lstunalf";
-            this.lstunalf.Size = new System.Drawing.Size(160, 355);
-            this.lstunalf.Sorted = true;
-            this.lstunalf.TabIndex = 0;
+            this.lstitems.FormattingEnabled = true;
+            this.lstitems.Location = new System.Drawing.Point(210, 27);
+            this.lstitems.Name = "lstitems";
+            this.lstitems.Size = new System.Drawing.Size(160, 355);
+            this.lstitems.Sorted = true;
+            this.lstitems.TabIndex = 0;
             // 
             // txtadd
             // 
@@ -67,7 +67,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.buttonadd);
             this.Controls.Add(this.buttonremove);
             this.Controls.Add(this.txtadd);
-            this.Controls.Add(this.lstunalf);
+            this.Controls.Add(this.lstitems);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "XYZ";
             this.Text = "XYZ";
@@ -76,7 +76,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private System.Windows.Forms.ListBox lstunalf;
+        private System.Windows.Forms.ListBox lstitems;
         private System.Windows.Forms.TextBox txtadd;
         private System.Windows.Forms.Button buttonremove;
         private System.Windows.Forms.Button buttonadd;

@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1
         }
         private void buttonadd_Click(object sender, EventArgs e)
         {
-            this.lstunalf.Items.Add(this.txtadd.Text);
+            this.lstitems.Items.Add(this.txtadd.Text);
             this.txtadd.Text=string.Empty;
             this.txtadd.Focus();
         }
@@ -18,8 +18,8 @@ namespace WindowsFormsApplication1
         private void buttonremove_Click(object sender, EventArgs e)
         {
             // SelectedIndex is -1 when nothing is selected, and RemoveAt(-1) would throw.
-            if(this.lstunalf.SelectedIndex>=0)
-                this.lstunalf.Items.RemoveAt(this.lstunalf.SelectedIndex);
+            if(this.lstitems.SelectedIndex>=0)
+                this.lstitems.Items.RemoveAt(this.lstitems.SelectedIndex);
         }
 
         private void txtadd_KeyPress(object sender, KeyPressEventArgs e)

@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1.Tests
             {
                 form.Show();
                 TextBox box = (TextBox)form.Controls["txtadd"];
-                ListBox list = (ListBox)form.Controls["lstunalf"];
+                ListBox list = (ListBox)form.Controls["lstitems"];
                 Assert.NotSame(box, form.ActiveControl);
 
                 box.Text = "pear";
@@ -68,7 +68,7 @@ namespace WindowsFormsApplication1.Tests
             {
                 form.Show();
                 TextBox box = (TextBox)form.Controls["txtadd"];
-                ListBox list = (ListBox)form.Controls["lstunalf"];
+                ListBox list = (ListBox)form.Controls["lstitems"];
                 Button remove = (Button)form.Controls["buttonremove"];
                 foreach (string text in new[] { "c", "a", "b" })
                 {
